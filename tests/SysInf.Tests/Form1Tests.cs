@@ -36,6 +36,8 @@ namespace SysInf.Tests
         public void OsBoxesNameTheMachineAndTheSignedInUser()
         {
             AppDomain.CurrentDomain.SetPrincipalPolicy(PrincipalPolicy.WindowsPrincipal);
+            // As Main starts the program: the thread's principal follows the WindowsPrincipal policy.
+            System.Threading.Thread.CurrentPrincipal = null;
             using (var form = My.MyProject.Forms.Form1)
             {
                 form.OS();
@@ -91,6 +93,82 @@ namespace SysInf.Tests
                 Assert.Equal(1, CloseMessageBoxes(() => form.ComboBox1.SelectedIndex = form.ComboBox1.Items.Count - 1));
                 Assert.All(new[] { form.TextBox15, form.TextBox17, form.TextBox18, form.TextBox19, form.TextBox20, form.TextBox21 }, box => Assert.Empty(box.Text));
             }
+        }
+
+        [Fact]
+        public void CpuBoxesHoldTheProcessorKey()
+        {
+            TestMachine.Use();
+            using (var form = My.MyProject.Forms.Form1)
+            {
+                form.CPU();
+                Assert.Equal("Test CPU & <Model> 3.20GHz", form.TextBox1.Text);
+                Assert.Equal("3200MHz", form.TextBox2.Text);
+                Assert.Equal("Intel64 Family 6 Model 158 Stepping 10", form.TextBox3.Text);
+                Assert.Equal("GenuineIntel", form.TextBox4.Text);
+            }
+        }
+
+        [Fact]
+        public void MotherboardBiosAndGpuBoxesComeFromSysfsAndStayEmptyWithoutIt()
+        {
+            TestMachine.Use();
+            using (var form = My.MyProject.Forms.Form1)
+            {
+                form.Motherboard();
+                form.BIOS();
+                form.GPU();
+                Assert.Equal(new[] { "ASUSTeK COMPUTER INC.", "Base Board", "Base Board", "PRIME B450M-A", "", "Rev X.0x", "True", "Base Board" }, new[] { form.TextBox16.Text, form.TextBox26.Text, form.TextBox27.Text, form.TextBox28.Text, form.TextBox29.Text, form.TextBox30.Text, form.TextBox31.Text, form.TextBox32.Text });
+                Assert.Equal(new[] { "American Megatrends Inc.", "3211", "20210810000000.000000+000", "System Serial Number" }, new[] { form.TextBox33.Text, form.TextBox34.Text, form.TextBox35.Text, form.TextBox36.Text });
+                Assert.Equal(new[] { "NVIDIA Corporation", "GP107 [GeForce GTX 1050 Ti]", "NVIDIA Corporation GP107 [GeForce GTX 1050 Ti]" }, new[] { form.TextBox37.Text, form.TextBox38.Text, form.TextBox39.Text });
+            }
+
+            // A machine without DMI tables or graphics cards.
+            string sys = Environment.GetEnvironmentVariable("SYSFS_ROOT");
+            Environment.SetEnvironmentVariable("SYSFS_ROOT", Path.GetTempPath());
+            try
+            {
+                using (var form = My.MyProject.Forms.Form1)
+                {
+                    Assert.Equal(0, CloseMessageBoxes(() => form.Motherboard()));
+                    form.BIOS();
+                    form.GPU();
+                    Assert.All(new[] { form.TextBox16, form.TextBox33, form.TextBox37 }, box => Assert.Empty(box.Text));
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("SYSFS_ROOT", sys);
+            }
+        }
+
+        [Fact]
+        public void StartFillsEveryGroupShowsTheSysInfFormAndNoMessageBox()
+        {
+            TestMachine.Use();
+            Form1 form = My.MyProject.Forms.Form1;
+            bool sysInfVisible = false, form2Visible = true;
+            form.Shown += (sender, e) =>
+            {
+                sysInfVisible = My.MyProject.Forms.SysInf.Visible;
+                form2Visible = My.MyProject.Forms.Form2.Visible;
+                form.Close();
+            };
+            Assert.Equal(0, CloseMessageBoxes(Program.Main));
+            Assert.True(sysInfVisible);
+            Assert.False(form2Visible);
+            Assert.All(new[] { form.TextBox1, form.TextBox5, form.TextBox9, form.TextBox14, form.TextBox25, form.TextBox16, form.TextBox33, form.TextBox37 }, box => Assert.NotEmpty(box.Text));
+            Assert.NotEmpty(form.ComboBox1.Items);
+        }
+
+        [Fact]
+        public void Button1ClosesTheForm()
+        {
+            TestMachine.Use();
+            Form1 form = My.MyProject.Forms.Form1;
+            form.Show();
+            form.Button1.PerformClick();
+            Assert.True(form.IsDisposed);
         }
 
         private const ulong Slack = 64 * 1024 * 1024;
