@@ -62,7 +62,7 @@ namespace System.Management
                     {
                         { "AdapterCompatibility", names[0] },
                         { "VideoProcessor", names[1] },
-                        { "Name", names[0] + " " + names[1] }
+                        { "Name", (names[0] + " " + names[1]).TrimEnd() }
                     }));
                 }
             }
@@ -83,7 +83,8 @@ namespace System.Management
             }
         }
 
-        // The vendor's and the device's names in pci.ids, or null where it does not name both.
+        // The vendor's and the device's names in pci.ids (the device's null, as WMI reports no value, where only the vendor is named),
+        // or null where it does not name the vendor.
         private static string[] PciNames(string vendorId, string deviceId)
         {
             string vendor = null;
@@ -97,10 +98,10 @@ namespace System.Management
                 else if (line.StartsWith("\t" + deviceId + "  "))
                     return new[] { vendor, line.Substring(deviceId.Length + 3) };
                 else if (line.Length > 0 && line[0] != '\t' && line[0] != '#')
-                    return null;
+                    break;
             }
 
-            return null;
+            return vendor == null ? null : new[] { vendor, null };
         }
     }
 
