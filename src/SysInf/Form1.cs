@@ -2888,14 +2888,14 @@ namespace SysInf
                 foreach (var item in results)
                 {
                     var managementObject = item;
-                    TextBox16.Text = managementObject["Manufacturer"].ToString();
-                    TextBox26.Text = managementObject["Description"].ToString();
-                    TextBox27.Text = managementObject["Name"].ToString();
-                    TextBox28.Text = managementObject["Product"].ToString();
-                    TextBox29.Text = managementObject["SerialNumber"].ToString();
-                    TextBox30.Text = managementObject["Version"].ToString();
-                    TextBox31.Text = managementObject["PoweredOn"].ToString();
-                    TextBox32.Text = managementObject["Tag"].ToString();
+                    TextBox16.Text = managementObject["Manufacturer"]?.ToString();
+                    TextBox26.Text = managementObject["Description"]?.ToString();
+                    TextBox27.Text = managementObject["Name"]?.ToString();
+                    TextBox28.Text = managementObject["Product"]?.ToString();
+                    TextBox29.Text = managementObject["SerialNumber"]?.ToString();
+                    TextBox30.Text = managementObject["Version"]?.ToString();
+                    TextBox31.Text = managementObject["PoweredOn"]?.ToString();
+                    TextBox32.Text = managementObject["Tag"]?.ToString();
                 }
             }
 
@@ -2915,10 +2915,10 @@ namespace SysInf
             foreach (var item in results)
             {
                 var managementObject = item;
-                TextBox33.Text = managementObject["Manufacturer"].ToString();
-                TextBox34.Text = managementObject["Version"].ToString();
-                TextBox35.Text = managementObject["ReleaseDate"].ToString();
-                TextBox36.Text = managementObject["SerialNumber"].ToString();
+                TextBox33.Text = managementObject["Manufacturer"]?.ToString();
+                TextBox34.Text = managementObject["Version"]?.ToString();
+                TextBox35.Text = managementObject["ReleaseDate"]?.ToString();
+                TextBox36.Text = managementObject["SerialNumber"]?.ToString();
             }
 
             return default;
@@ -2931,9 +2931,9 @@ namespace SysInf
             foreach (var item in results)
             {
                 var managementObject = item;
-                TextBox37.Text = managementObject["AdapterCompatibility"].ToString();
-                TextBox38.Text = managementObject["VideoProcessor"].ToString();
-                TextBox39.Text = managementObject["Name"].ToString();
+                TextBox37.Text = managementObject["AdapterCompatibility"]?.ToString();
+                TextBox38.Text = managementObject["VideoProcessor"]?.ToString();
+                TextBox39.Text = managementObject["Name"]?.ToString();
             }
 
             return default;

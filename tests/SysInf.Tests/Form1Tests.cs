@@ -110,7 +110,7 @@ namespace SysInf.Tests
         }
 
         [Fact]
-        public void MotherboardBiosAndGpuBoxesComeFromSysfsAndStayEmptyWithoutIt()
+        public void MotherboardBiosAndGpuBoxesComeFromSysfsAndStayEmptyWhereItHasNoValue()
         {
             TestMachine.Use();
             using (var form = My.MyProject.Forms.Form1)
@@ -123,9 +123,9 @@ namespace SysInf.Tests
                 Assert.Equal(new[] { "NVIDIA Corporation", "GP107 [GeForce GTX 1050 Ti]", "NVIDIA Corporation GP107 [GeForce GTX 1050 Ti]" }, new[] { form.TextBox37.Text, form.TextBox38.Text, form.TextBox39.Text });
             }
 
-            // A machine without DMI tables or graphics cards.
+            // A machine without DMI tables, whose card has no processor name.
             string sys = Environment.GetEnvironmentVariable("SYSFS_ROOT");
-            Environment.SetEnvironmentVariable("SYSFS_ROOT", Path.GetTempPath());
+            Environment.SetEnvironmentVariable("SYSFS_ROOT", TestMachine.BareSysfs);
             try
             {
                 using (var form = My.MyProject.Forms.Form1)
@@ -133,7 +133,8 @@ namespace SysInf.Tests
                     Assert.Equal(0, CloseMessageBoxes(() => form.Motherboard()));
                     form.BIOS();
                     form.GPU();
-                    Assert.All(new[] { form.TextBox16, form.TextBox33, form.TextBox37 }, box => Assert.Empty(box.Text));
+                    Assert.All(new[] { form.TextBox16, form.TextBox33 }, box => Assert.Empty(box.Text));
+                    Assert.Equal(new[] { "NVIDIA Corporation", "", "NVIDIA Corporation" }, new[] { form.TextBox37.Text, form.TextBox38.Text, form.TextBox39.Text });
                 }
             }
             finally

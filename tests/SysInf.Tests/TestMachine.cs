@@ -8,6 +8,9 @@ namespace SysInf.Tests
     // and a sysfs tree with DMI tables and one graphics card. Use() before anything touches the registry.
     internal static class TestMachine
     {
+        // A sysfs tree without DMI tables, whose one card pci.ids names by its maker alone.
+        internal static readonly string BareSysfs;
+
         static TestMachine()
         {
             string root = Path.Combine(Path.GetTempPath(), "sysinf-tests-" + Guid.NewGuid().ToString("N"));
@@ -31,6 +34,10 @@ namespace SysInf.Tests
             Write(sys, "class/drm/card0/device/vendor", "0x10de\n");
             Write(sys, "class/drm/card0/device/device", "0x1c82\n");
             Environment.SetEnvironmentVariable("SYSFS_ROOT", sys);
+
+            BareSysfs = Path.Combine(root, "bare-sys");
+            Write(BareSysfs, "class/drm/card0/device/vendor", "0x10de\n");
+            Write(BareSysfs, "class/drm/card0/device/device", "0xffff\n");
         }
 
         internal static void Use()
