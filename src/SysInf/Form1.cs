@@ -2958,13 +2958,13 @@ namespace SysInf
             ProgressBar1.Value = 0;
             try
             {
-                TextBox15.Text = My.MyProject.Computer.FileSystem.Drives[ComboBox1.SelectedIndex].VolumeLabel;
+                TextBox15.Text = ((System.IO.DriveInfo)ComboBox1.SelectedItem).VolumeLabel;
                 ProgressBar1.PerformStep();
-                TextBox17.Text = Conversions.ToString(My.MyProject.Computer.FileSystem.Drives[ComboBox1.SelectedIndex].TotalSize / 1024d / 1024d);
+                TextBox17.Text = Conversions.ToString(((System.IO.DriveInfo)ComboBox1.SelectedItem).TotalSize / 1024d / 1024d);
                 ProgressBar1.PerformStep();
-                TextBox18.Text = Conversions.ToString(My.MyProject.Computer.FileSystem.Drives[ComboBox1.SelectedIndex].AvailableFreeSpace / 1024d / 1024d);
+                TextBox18.Text = Conversions.ToString(((System.IO.DriveInfo)ComboBox1.SelectedItem).AvailableFreeSpace / 1024d / 1024d);
                 ProgressBar1.PerformStep();
-                TextBox19.Text = My.MyProject.Computer.FileSystem.Drives[ComboBox1.SelectedIndex].DriveFormat;
+                TextBox19.Text = ((System.IO.DriveInfo)ComboBox1.SelectedItem).DriveFormat;
                 ProgressBar1.PerformStep();
                 TextBox20.Text = Conversions.ToString(My.MyProject.Computer.FileSystem.GetFiles(ComboBox1.Text).Count);
                 ProgressBar1.PerformStep();
