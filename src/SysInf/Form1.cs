@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
@@ -19,8 +18,6 @@ namespace SysInf
         public Form1()
         {
             Load += Form1_Load;
-            lock (__ENCList)
-                __ENCList.Add(new WeakReference(this));
             InitializeComponent();
         }
 
@@ -2823,8 +2820,6 @@ namespace SysInf
         private System.Windows.Forms.Label _Label43;
 
         private System.Windows.Forms.Label _Label44;
-
-        private static List<WeakReference> __ENCList = new List<WeakReference>();
 
         public object CPU()
         {
