@@ -1710,16 +1710,16 @@ namespace SysInf
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_default = new EventHandler(ComboBox1_SelectedIndexChanged);
+                EventHandler handler = new EventHandler(ComboBox1_SelectedIndexChanged);
                 if (_ComboBox1 is object)
                 {
-                    _ComboBox1.SelectedIndexChanged -= value_default;
+                    _ComboBox1.SelectedIndexChanged -= handler;
                 }
 
                 _ComboBox1 = value;
                 if (_ComboBox1 is object)
                 {
-                    _ComboBox1.SelectedIndexChanged += value_default;
+                    _ComboBox1.SelectedIndexChanged += handler;
                 }
             }
         }
@@ -2080,16 +2080,16 @@ namespace SysInf
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_default = new EventHandler(Button1_Click);
+                EventHandler handler = new EventHandler(Button1_Click);
                 if (_Button1 is object)
                 {
-                    _Button1.Click -= value_default;
+                    _Button1.Click -= handler;
                 }
 
                 _Button1 = value;
                 if (_Button1 is object)
                 {
-                    _Button1.Click += value_default;
+                    _Button1.Click += handler;
                 }
             }
         }
@@ -2105,16 +2105,16 @@ namespace SysInf
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_default = new EventHandler(Timer1_Tick);
+                EventHandler handler = new EventHandler(Timer1_Tick);
                 if (_Timer1 is object)
                 {
-                    _Timer1.Tick -= value_default;
+                    _Timer1.Tick -= handler;
                 }
 
                 _Timer1 = value;
                 if (_Timer1 is object)
                 {
-                    _Timer1.Tick += value_default;
+                    _Timer1.Tick += handler;
                 }
             }
         }
@@ -2823,11 +2823,11 @@ namespace SysInf
 
         public object CPU()
         {
-            string input = "HKEY_LOCAL_MACHINE\\HARDWARE\\DESCRIPTION\\SYSTEM\\CentralProcessor\\0\\";
-            TextBox1.Text = Conversions.ToString(My.MyProject.Computer.Registry.GetValue(input, "ProcessorNameString", null));
-            TextBox2.Text = Conversions.ToString(Operators.ConcatenateObject(My.MyProject.Computer.Registry.GetValue(input, "~MHz", null), "MHz"));
-            TextBox3.Text = Conversions.ToString(My.MyProject.Computer.Registry.GetValue(input, "Identifier", null));
-            TextBox4.Text = Conversions.ToString(My.MyProject.Computer.Registry.GetValue(input, "VendorIdentifier", null));
+            string keyName = "HKEY_LOCAL_MACHINE\\HARDWARE\\DESCRIPTION\\SYSTEM\\CentralProcessor\\0\\";
+            TextBox1.Text = Conversions.ToString(My.MyProject.Computer.Registry.GetValue(keyName, "ProcessorNameString", null));
+            TextBox2.Text = Conversions.ToString(Operators.ConcatenateObject(My.MyProject.Computer.Registry.GetValue(keyName, "~MHz", null), "MHz"));
+            TextBox3.Text = Conversions.ToString(My.MyProject.Computer.Registry.GetValue(keyName, "Identifier", null));
+            TextBox4.Text = Conversions.ToString(My.MyProject.Computer.Registry.GetValue(keyName, "VendorIdentifier", null));
             return default;
         }
 
