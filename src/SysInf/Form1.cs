@@ -2879,10 +2879,8 @@ namespace SysInf
             try
             {
                 var managementObjectSearcher = new ManagementObjectSearcher("SELECT * FROM Win32_BaseBoard");
-                ManagementObjectCollection results = managementObjectSearcher.Get();
-                foreach (var item in results)
+                foreach (var managementObject in managementObjectSearcher.Get())
                 {
-                    var managementObject = item;
                     TextBox16.Text = managementObject["Manufacturer"]?.ToString();
                     TextBox26.Text = managementObject["Description"]?.ToString();
                     TextBox27.Text = managementObject["Name"]?.ToString();
@@ -2896,8 +2894,7 @@ namespace SysInf
 
             catch (Exception ex)
             {
-                var error = ex;
-                Interaction.MsgBox(error.Message.ToString(), MsgBoxStyle.OkOnly);
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
             }
 
             return default;
@@ -2906,10 +2903,8 @@ namespace SysInf
         public object BIOS()
         {
             var managementObjectSearcher = new ManagementObjectSearcher("SELECT * FROM Win32_BIOS");
-            ManagementObjectCollection results = managementObjectSearcher.Get();
-            foreach (var item in results)
+            foreach (var managementObject in managementObjectSearcher.Get())
             {
-                var managementObject = item;
                 TextBox33.Text = managementObject["Manufacturer"]?.ToString();
                 TextBox34.Text = managementObject["Version"]?.ToString();
                 TextBox35.Text = managementObject["ReleaseDate"]?.ToString();
@@ -2922,10 +2917,8 @@ namespace SysInf
         public object GPU()
         {
             var managementObjectSearcher = new ManagementObjectSearcher("SELECT * FROM Win32_VideoController");
-            ManagementObjectCollection results = managementObjectSearcher.Get();
-            foreach (var item in results)
+            foreach (var managementObject in managementObjectSearcher.Get())
             {
-                var managementObject = item;
                 TextBox37.Text = managementObject["AdapterCompatibility"]?.ToString();
                 TextBox38.Text = managementObject["VideoProcessor"]?.ToString();
                 TextBox39.Text = managementObject["Name"]?.ToString();
@@ -2953,13 +2946,14 @@ namespace SysInf
             ProgressBar1.Value = 0;
             try
             {
-                TextBox15.Text = ((System.IO.DriveInfo)ComboBox1.SelectedItem).VolumeLabel;
+                var drive = (System.IO.DriveInfo)ComboBox1.SelectedItem;
+                TextBox15.Text = drive.VolumeLabel;
                 ProgressBar1.PerformStep();
-                TextBox17.Text = Conversions.ToString(((System.IO.DriveInfo)ComboBox1.SelectedItem).TotalSize / 1024d / 1024d);
+                TextBox17.Text = Conversions.ToString(drive.TotalSize / 1024d / 1024d);
                 ProgressBar1.PerformStep();
-                TextBox18.Text = Conversions.ToString(((System.IO.DriveInfo)ComboBox1.SelectedItem).AvailableFreeSpace / 1024d / 1024d);
+                TextBox18.Text = Conversions.ToString(drive.AvailableFreeSpace / 1024d / 1024d);
                 ProgressBar1.PerformStep();
-                TextBox19.Text = ((System.IO.DriveInfo)ComboBox1.SelectedItem).DriveFormat;
+                TextBox19.Text = drive.DriveFormat;
                 ProgressBar1.PerformStep();
                 TextBox20.Text = Conversions.ToString(My.MyProject.Computer.FileSystem.GetFiles(ComboBox1.Text).Count);
                 ProgressBar1.PerformStep();
@@ -2967,9 +2961,8 @@ namespace SysInf
                 ProgressBar1.PerformStep();
             }
 
-            catch (Exception ex)
+            catch (Exception)
             {
-                var error = ex;
                 Interaction.MsgBox("Drive information cannot be displayed. Verify that the drive is connected. In the case of a CD/DVD drive, make sure there is a disc in it.", MsgBoxStyle.OkOnly);
                 TextBox15.Clear();
                 TextBox17.Clear();
